@@ -1,0 +1,11 @@
+namespace VELTATIA.TRS.Common.Core.Interface
+{
+    public interface IPluginResourceService
+    {
+        string PluginLocation { get; }
+    }
+
+    public interface IEctdRegionDtd
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace VELTATIA.TRS.Validation.Region.Core.Interface
+{
+    public interface IValClientMefPackage : Common.Package.Interface.IClientMefPackage
+    {
+    }
+
+    public interface IValClientRegionDtd
+    {
+    }
+}
