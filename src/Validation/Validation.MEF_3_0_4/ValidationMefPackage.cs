@@ -2,7 +2,6 @@ namespace VELTATIA.TRS.Validation.Region.Europe.V3_0_4.MEF
 {
     using System.ComponentModel.Composition;
 
-    using VELTATIA.TRS.Validation.Region.Core.Base;
     using VELTATIA.TRS.Validation.Region.Core.Interface;
 
     using VELTATIA.TRS.Validation.Region.Europe.V3_0_4.Logic;
@@ -10,7 +9,6 @@ namespace VELTATIA.TRS.Validation.Region.Europe.V3_0_4.MEF
     using VELTATIA.TRS.Common.Core.Interface.ValidationEngine;
     using Unity;
     using VELTATIA.TRS.Common.Package.Interface;
-    using Unity.Registration;
     using Unity.Injection;
     using Unity.Lifetime;
     using Unity.Resolution;
