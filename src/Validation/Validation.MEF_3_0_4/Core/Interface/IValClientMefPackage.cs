@@ -3,8 +3,4 @@ namespace VELTATIA.TRS.Validation.Region.Core.Interface
     public interface IValClientMefPackage : Common.Package.Interface.IClientMefPackage
     {
     }
-
-    public interface IValClientRegionDtd
-    {
-    }
 }

@@ -4,8 +4,4 @@ namespace VELTATIA.TRS.Common.Core.Interface
     {
         string PluginLocation { get; }
     }
-
-    public interface IEctdRegionDtd
-    {
-    }
 }

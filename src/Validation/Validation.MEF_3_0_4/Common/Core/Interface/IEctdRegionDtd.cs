@@ -1,0 +1,6 @@
+namespace VELTATIA.TRS.Common.Core.Interface
+{
+    public interface IEctdRegionDtd
+    {
+    }
+}

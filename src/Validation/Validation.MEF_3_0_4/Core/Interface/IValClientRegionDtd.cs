@@ -1,0 +1,6 @@
+namespace VELTATIA.TRS.Validation.Region.Core.Interface
+{
+    public interface IValClientRegionDtd
+    {
+    }
+}
